@@ -21,9 +21,8 @@ namespace ExpressQuery
         {
             // The tracking number goes into the query string as given, with no escaping.
             string url = string.Format("http://www.kuaidi100.com/autonumber/autoComNum?text={0}", no);
-            // Timeout is in seconds, so 2 means 2000 ms; this passes 2000, which getJson turns
-            // into 2,000,000 ms.
-            return getJson<QueryNum>(url, 2000);
+            // Timeout is in seconds: 2 means 2000 ms.
+            return getJson<QueryNum>(url, 2);
         }
 
         /// <summary>
@@ -33,7 +32,7 @@ namespace ExpressQuery
         {
             // com should be a courier code as returned by GetQueryNum.
             string url = string.Format("http://www.kuaidi100.com/query?type={0}&postid={1}", com,no);
-            return getJson<ExpressMessage>(url,2000);
+            return getJson<ExpressMessage>(url,2);
         }
 
         public static void ReadAspNetFormFields()

@@ -42,7 +42,6 @@ namespace DSkin.Controls
             Controls.Add(row);
             row.Load();
             foreach (var child in node.Nodes) Attach(child);
-            LayoutNodes();
         }
 
         internal void Detach(DSkinTreeViewNode node)
@@ -52,7 +51,6 @@ namespace DSkin.Controls
             node.Row = null;
             node.TreeView = null;
             if (SelectedNode == node) SelectedNode = null;
-            LayoutNodes();
         }
 
         internal void LayoutNodes()
@@ -182,6 +180,7 @@ namespace DSkin.Controls
             base.InsertItem(index, item);
             item.Parent = parent;
             Tree?.Attach(item);
+            Tree?.LayoutNodes();
             ItemAdded?.Invoke(this, new CollectionEventArgs<DSkinTreeViewNode>(item));
         }
 
@@ -190,6 +189,7 @@ namespace DSkin.Controls
             var item = this[index];
             base.RemoveItem(index);
             Tree?.Detach(item);
+            Tree?.LayoutNodes();
             item.Parent = null;
         }
     }

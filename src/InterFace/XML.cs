@@ -48,7 +48,7 @@ namespace InterFace
             }
             finally
             {
-                Sw.Close();
+                if (Sw != null) Sw.Close();
             }
 
         }
@@ -74,10 +74,11 @@ namespace InterFace
         }
         public void Add<T>(T t)
         {
-            List<T> list = new List<T>();
+            // Read outside the try: a file that can't be read throws here, before anything is saved
+            // over it.
+            List<T> list = XML.Deserialization<List<T>>(path);
             try
             {
-                list = XML.Deserialization<List<T>>(path);
                 if (list != null)
                 {
                     Type type = t.GetType();
@@ -107,8 +108,8 @@ namespace InterFace
             }
             finally
             {
-                // The record is appended even after an exception, onto whichever list was last
-                // assigned.
+                // The record is appended even after an exception, onto the stored list or the new
+                // one.
                 list.Add(t);
             }
 
@@ -120,7 +121,7 @@ namespace InterFace
         public void Del(string Id)
         {
             List<T> list = XML.Deserialization<List<T>>(path);
-            list = list.Where(c =>
+            list = (list ?? new List<T>()).Where(c =>
             {
                 return c.GetType().GetProperty("Id").GetValue(c, null).ToString() != Id;
             }).ToList();
@@ -131,7 +132,7 @@ namespace InterFace
             List<T> list = XML.Deserialization<List<T>>(path);
             // Because the record is removed and then appended, an updated record moves to the end
             // of the file.
-            list = list.Where(c =>
+            list = (list ?? new List<T>()).Where(c =>
             {
                 return c.GetType().GetProperty("Id").GetValue(c, null).ToString() != t.GetType().GetProperty("Id").GetValue(t, null).ToString();
             }).ToList();
@@ -146,7 +147,7 @@ namespace InterFace
         public T query(string Id)
         {
             List<T> list = XML.Deserialization<List<T>>(path);
-            list = list.Where(c =>
+            list = (list ?? new List<T>()).Where(c =>
             {
                 return c.GetType().GetProperty("Id").GetValue(c, null).ToString() == Id;
             }).ToList();

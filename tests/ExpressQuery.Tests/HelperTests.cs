@@ -20,6 +20,7 @@ namespace ExpressQuery.Tests
             var help = new EditHelp<SysExpress>(@"Config\Store.xml");
             File.Delete(Ui.Config("Store.xml"));
             Assert.Null(help.List());
+            Assert.Null(help.query("1"));
             help.Add(new SysExpress { Name = "a", Id = 9 });
             help.Add(new SysExpress { Name = "b" });
             help.Add(new SysExpress { Name = "c" });
@@ -33,6 +34,12 @@ namespace ExpressQuery.Tests
             Assert.Equal(new[] { "c", "d", "A" }, help.List().Select(e => e.Name));
             Assert.Equal("d", help.query("4").Name);
             Assert.Null(help.query("2"));
+
+            var cut = File.ReadAllText(Ui.Config("Store.xml"));
+            cut = cut.Substring(0, cut.Length / 2);
+            File.WriteAllText(Ui.Config("Store.xml"), cut);
+            Assert.Throws<InvalidOperationException>(() => help.Add(new SysExpress { Name = "e" }));
+            Assert.Equal(cut, File.ReadAllText(Ui.Config("Store.xml")));
         }
 
         [Fact]

@@ -134,7 +134,7 @@ namespace ExpressQuery
             this.txtNo.Name = "txtNo";
             this.txtNo.Size = new System.Drawing.Size(240, 21);
             this.txtNo.TabIndex = 2;
-            this.txtNo.Text = "881443775034378914";
+            this.txtNo.Text = "";
             this.txtNo.TransparencyKey = System.Drawing.Color.Empty;
             this.txtNo.WaterFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNo.WaterText = "请输入单号";

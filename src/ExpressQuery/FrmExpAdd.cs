@@ -37,7 +37,7 @@ namespace ExpressQuery
                         }
                     });
                     // The continuation runs whether the task succeeded or threw, so the caption is
-                    // always restored and the button never stays locked.
+                    // always restored and the button never stays locked; a failed lookup is reported.
                     task.ContinueWith(o =>
                     {
                         FormHepler.m_SyncContext.Post(obj =>
@@ -47,6 +47,7 @@ namespace ExpressQuery
                                 cboCompany.SelectedIndex = 0;
                             }
                             btnQuery.Text = "查    询";
+                            if (o.Exception != null) MessageBox.Show("网络有问题请稍后再试");
                         }, null);
                     });
                     task.Start();

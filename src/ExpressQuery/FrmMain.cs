@@ -154,11 +154,11 @@ namespace ExpressQuery
                         foreach (var item in msg.data)
                         {
                             var comx = new CoreSysXView(item);
-                            comx.DBaseControl.InnerDuiControl.Size = new Size(this.listBoxLog.Size.Width - 10, CoreSysXView.SetSize(item.context, comx));
+                            comx.DBaseControl.InnerDuiControl.Size = new Size(this.lstContent.Size.Width - 10, CoreSysXView.SetSize(item.context, comx));
                             comx.DBaseControl.InnerDuiControl.Margin = new Padding(10, 5, 0, 0);
                             this.lstContent.Items.Add(comx.DBaseControl.InnerDuiControl);
                         }
-                        this.listBoxLog.LayoutContent();
+                        this.lstContent.LayoutContent();
                     }, null);
 
                 }

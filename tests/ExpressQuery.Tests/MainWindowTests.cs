@@ -169,6 +169,7 @@ namespace ExpressQuery.Tests
                 Ui.When<FrmExpAdd>(add =>
                 {
                     Field<DSkinTextBox>(add, "txtName").Text = "新书";
+                    Field<DSkinTextBox>(add, "txtNo").Text = Book;
                     Ui.Click(Field<DSkinButton>(add, "btnQuery"));
                     var box = Field<DSkinComboBox>(add, "cboCompany");
                     Ui.Until(() => box.Text == "圆通速递");
@@ -235,6 +236,7 @@ namespace ExpressQuery.Tests
                 Ui.Until(() => Content(main).Items.Count == 5);
                 Assert.Equal("书(" + Book + ")", Field<DSkinLabel>(main, "lblTitle").Text);
                 Assert.Equal(EventTimes(Content(main)).OrderByDescending(t => t), EventTimes(Content(main)));
+                Assert.All(Content(main).Items, i => Assert.Equal(Content(main).Width - 10, i.Width));
 
                 var shown = Answer(DialogResult.OK);
                 Ui.Click(Row(main, group.Nodes[1]));

@@ -10,6 +10,7 @@ namespace ExpressQuery.Cols
     /// </summary>
     public partial class CoreSysXView : DSkinListItem
     {
+        static readonly Font TextFont = new Font("微软雅黑", 9);
         /// <summary>
         /// 初始化组件
         /// </summary>
@@ -22,7 +23,7 @@ namespace ExpressQuery.Cols
             this.DBaseControl.InnerDuiControl.MouseDoubleClick += InnerDuiControl_MouseDoubleClick;
             
             //文字宽度
-            SizeF size = TextRenderer.MeasureText(model.context, new Font("微软雅黑", 9));
+            SizeF size = TextRenderer.MeasureText(model.context, TextFont);
             int width = (int)size.Width;
             if (width>=this.lblName.Size.Width)//赋值宽度>显示宽度 要自动扩大
             {
@@ -43,7 +44,7 @@ namespace ExpressQuery.Cols
         /// </summary>
         public static int  SetSize(string msg,CoreSysXView view)
         {
-            SizeF size = TextRenderer.MeasureText(msg.Trim(), new Font("微软雅黑", 9));
+            SizeF size = TextRenderer.MeasureText(msg.Trim(), TextFont);
             int width = (int)size.Width;
             if (width >= view.lblName.Size.Width)//赋值宽度>显示宽度 要自动扩大
             {

@@ -47,6 +47,7 @@ namespace YouBook.UC
         {
             FrmExpAdd frm = new FrmExpAdd();
             frm.ShowDialog(this.FindForm());
+            frm.Dispose();
             // ShowDialog blocks, so the tree reloads only after the dialog closes, whatever its
             // result.
             this.leftTree1.Refresh();

@@ -17,8 +17,10 @@ namespace ServerUpload.Controls
         {
             // Each call builds a new dialog and blocks until it closes; the result is what the
             // dialog returns.
-            DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg);
-            return messageBoxInfo.ShowDialog();
+            using (DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg))
+            {
+                return messageBoxInfo.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -30,8 +32,10 @@ namespace ServerUpload.Controls
         public static DialogResult Show(string msg, string caption)
         {
             // Same as Show(msg) with a caption set.
-            DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg, caption);
-            return messageBoxInfo.ShowDialog();
+            using (DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg, caption))
+            {
+                return messageBoxInfo.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -43,8 +47,10 @@ namespace ServerUpload.Controls
         public static DialogResult ShowOKCancel(string msg, string caption)
         {
             // Offers OK and Cancel; callers check for DialogResult.OK.
-            DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg, caption, MessageBoxButtons.OKCancel);
-            return messageBoxInfo.ShowDialog();
+            using (DSMessageBoxInfo messageBoxInfo = new DSMessageBoxInfo(msg, caption, MessageBoxButtons.OKCancel))
+            {
+                return messageBoxInfo.ShowDialog();
+            }
         }
     }
 }

@@ -175,7 +175,7 @@ namespace ExpressQuery.Tests
                     Ui.Until(() => box.Text == "圆通速递");
                     Ui.Click(Field<DSkinButton>(add, "btnOK"));
                 });
-                Ui.Click(Field<DSkinButton>(List(main), "uewWibFntS"));
+                Ui.Click(Field<DSkinButton>(List(main), "btnAdd"));
                 var saved = new InterFace.EditHelp<SysExpress>(InterFace.PathHelp.SysPach).List().Last();
                 Assert.Equal((4, "新书", Book, "yuantong"), (saved.Id, saved.Name, saved.No, saved.Company));
                 Assert.True(Math.Abs((DateTime.Now - saved.Time).TotalMinutes) < 1);

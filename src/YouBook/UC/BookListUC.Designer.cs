@@ -30,7 +30,7 @@ namespace YouBook.UC
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BookListUC));
             this.pnl_top = new DSkin.Controls.DSkinPanel();
-            this.uewWibFntS = new DSkin.Controls.DSkinButton();
+            this.btnAdd = new DSkin.Controls.DSkinButton();
             this.lbl_line = new DSkin.Controls.DSkinLabel();
             this.leftTree1 = new ExpressQuery.Cols.LeftTree.LeftTree();
             this.pnl_top.SuspendLayout();
@@ -39,7 +39,7 @@ namespace YouBook.UC
             // pnl_top
             // 
             this.pnl_top.BackColor = System.Drawing.Color.Transparent;
-            this.pnl_top.Controls.Add(this.uewWibFntS);
+            this.pnl_top.Controls.Add(this.btnAdd);
             this.pnl_top.Controls.Add(this.lbl_line);
             this.pnl_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl_top.Location = new System.Drawing.Point(0, 0);
@@ -48,35 +48,35 @@ namespace YouBook.UC
             this.pnl_top.Size = new System.Drawing.Size(240, 40);
             this.pnl_top.TabIndex = 5;
             // 
-            // uewWibFntS
+            // btnAdd
             // 
-            this.uewWibFntS.AdaptImage = true;
-            this.uewWibFntS.BaseColor = System.Drawing.Color.Transparent;
-            this.uewWibFntS.Borders.AllWidth = 0;
-            this.uewWibFntS.Borders.BottomWidth = 0;
-            this.uewWibFntS.Borders.LeftWidth = 0;
-            this.uewWibFntS.Borders.RightWidth = 0;
-            this.uewWibFntS.Borders.TopWidth = 0;
-            this.uewWibFntS.ButtonBorderColor = System.Drawing.Color.Gray;
-            this.uewWibFntS.ButtonBorderWidth = 0;
-            this.uewWibFntS.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.uewWibFntS.HoverColor = System.Drawing.Color.Empty;
-            this.uewWibFntS.HoverImage = global::ExpressQuery.Properties.Resources.addBtn2;
-            this.uewWibFntS.IsPureColor = true;
-            this.uewWibFntS.Location = new System.Drawing.Point(12, 15);
-            this.uewWibFntS.Margin = new System.Windows.Forms.Padding(0);
-            this.uewWibFntS.Name = "uewWibFntS";
-            this.uewWibFntS.NormalImage = global::ExpressQuery.Properties.Resources.addBtn1;
-            this.uewWibFntS.PressColor = System.Drawing.Color.Empty;
-            this.uewWibFntS.PressedImage = global::ExpressQuery.Properties.Resources.addBtn2;
-            this.uewWibFntS.Radius = 10;
-            this.uewWibFntS.ShowButtonBorder = false;
-            this.uewWibFntS.Size = new System.Drawing.Size(76, 18);
-            this.uewWibFntS.TabIndex = 10;
-            this.uewWibFntS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.uewWibFntS.TextPadding = 0;
-            this.uewWibFntS.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
-            this.uewWibFntS.Click += new System.EventHandler(this.uewWibFntS_Click);
+            this.btnAdd.AdaptImage = true;
+            this.btnAdd.BaseColor = System.Drawing.Color.Transparent;
+            this.btnAdd.Borders.AllWidth = 0;
+            this.btnAdd.Borders.BottomWidth = 0;
+            this.btnAdd.Borders.LeftWidth = 0;
+            this.btnAdd.Borders.RightWidth = 0;
+            this.btnAdd.Borders.TopWidth = 0;
+            this.btnAdd.ButtonBorderColor = System.Drawing.Color.Gray;
+            this.btnAdd.ButtonBorderWidth = 0;
+            this.btnAdd.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btnAdd.HoverColor = System.Drawing.Color.Empty;
+            this.btnAdd.HoverImage = global::ExpressQuery.Properties.Resources.addBtn2;
+            this.btnAdd.IsPureColor = true;
+            this.btnAdd.Location = new System.Drawing.Point(12, 15);
+            this.btnAdd.Margin = new System.Windows.Forms.Padding(0);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.NormalImage = global::ExpressQuery.Properties.Resources.addBtn1;
+            this.btnAdd.PressColor = System.Drawing.Color.Empty;
+            this.btnAdd.PressedImage = global::ExpressQuery.Properties.Resources.addBtn2;
+            this.btnAdd.Radius = 10;
+            this.btnAdd.ShowButtonBorder = false;
+            this.btnAdd.Size = new System.Drawing.Size(76, 18);
+            this.btnAdd.TabIndex = 10;
+            this.btnAdd.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnAdd.TextPadding = 0;
+            this.btnAdd.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // lbl_line
             // 
@@ -128,7 +128,7 @@ namespace YouBook.UC
 
         private DSkin.Controls.DSkinPanel pnl_top;
         private DSkin.Controls.DSkinLabel lbl_line;
-        private DSkin.Controls.DSkinButton uewWibFntS;
+        private DSkin.Controls.DSkinButton btnAdd;
 
         public ExpressQuery.Cols.LeftTree.LeftTree leftTree1;
     }

@@ -43,7 +43,7 @@ namespace YouBook.UC
             }
         }
 
-        private void uewWibFntS_Click(object sender, EventArgs e)
+        private void btnAdd_Click(object sender, EventArgs e)
         {
             FrmExpAdd frm = new FrmExpAdd();
             frm.ShowDialog(this.FindForm());

@@ -90,7 +90,7 @@ namespace ExpressQuery.Cols.LeftTree
 
         #endregion
         //构造字体
-        private System.Drawing.Font font_0 = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        private System.Drawing.Font nodeFont = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         private int Sum = 0;
     }
 }

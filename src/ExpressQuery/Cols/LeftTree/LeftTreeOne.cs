@@ -34,9 +34,9 @@ namespace ExpressQuery.Cols.LeftTree
             //鼠标移动节点的背景颜色
             this.Node.ItemBackColorHover = Color.Transparent;
             //设置字体
-            this.lblTitle.Font = font_0;
+            this.lblTitle.Font = nodeFont;
             this.lblTitle.ForeColor = Color.FromArgb(51, 51, 51);
-            this.lblSum.Font = font_0;
+            this.lblSum.Font = nodeFont;
             this.lblSum.ForeColor = Color.FromArgb(140, 140,140);
             // Title comes from the node text; the count shows direct children only, suffixed with
             // 单, e.g. 3 children gives "3单".

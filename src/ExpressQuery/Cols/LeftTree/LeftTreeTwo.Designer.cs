@@ -49,13 +49,13 @@ namespace ExpressQuery.Cols.LeftTree
             this.Controls.AddRange(new DSkin.DirectUI.DuiBaseControl[] {
         this.lblTitle});
             this.Size = new System.Drawing.Size(287, 29);
-            this.MouseEnter += new System.EventHandler<System.Windows.Forms.MouseEventArgs>(this.LeftTreeOne_MouseEnter);
-            this.MouseLeave += new System.EventHandler(this.LeftTreeOne_MouseLeave);
+            this.MouseEnter += new System.EventHandler<System.Windows.Forms.MouseEventArgs>(this.LeftTreeTwo_MouseEnter);
+            this.MouseLeave += new System.EventHandler(this.LeftTreeTwo_MouseLeave);
 
         }
 
         #endregion
         //构造字体
-        private System.Drawing.Font font_0 = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        private System.Drawing.Font nodeFont = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
     }
 }

@@ -32,7 +32,7 @@ namespace ExpressQuery.Cols.LeftTree
             //鼠标移动节点的背景颜色
             this.Node.ItemBackColorHover = Color.Transparent;
             //设置字体
-            this.lblTitle.Font = font_0;
+            this.lblTitle.Font = nodeFont;
             // Child rows use a lighter grey at load than the 51,51,51 restored after deselect or
             // hover.
             this.lblTitle.ForeColor = Color.FromArgb(103,103,103);
@@ -59,19 +59,18 @@ namespace ExpressQuery.Cols.LeftTree
         }
 
      
-        void LeftTreeOne_MouseLeave(object sender, EventArgs e)
+        void LeftTreeTwo_MouseLeave(object sender, EventArgs e)
         {
             this.SetHover(false);
         }
 
-        void LeftTreeOne_MouseEnter(object sender, MouseEventArgs e)
+        void LeftTreeTwo_MouseEnter(object sender, MouseEventArgs e)
         {
             SetHover(true);
         }
 
         /// <summary>
-        /// Handler names match LeftTreeOne because the designer wires them by those names; renaming
-        /// needs both files changed.
+        /// Hover colours apply only to unselected rows, as in LeftTreeOne.
         /// </summary>
         void SetHover(bool hover)
         {

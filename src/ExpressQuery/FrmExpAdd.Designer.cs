@@ -113,7 +113,7 @@ namespace ExpressQuery
             this.btnQuery.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnQuery.TextPadding = 0;
             this.btnQuery.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
-            this.btnQuery.Click += new System.EventHandler(this.dSkinButton1_Click);
+            this.btnQuery.Click += new System.EventHandler(this.btnQuery_Click);
             // 
             // txtName
             // 

@@ -17,7 +17,7 @@ namespace ExpressQuery
         /// The button caption doubles as the busy flag: a click while it reads "正在查询" does nothing,
         /// so only one lookup runs at a time.
         /// </summary>
-        void dSkinButton1_Click(object sender, EventArgs e)
+        void btnQuery_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(txtNo.Text))
             {

@@ -48,24 +48,24 @@ namespace ExpressQuery.Cols.LeftTree
             // Groups are keyed by the raw company value in Name, and Text shows the looked-up
             // company name, so repeated calls reuse an existing group.
             var node = dSkinTreeView1.Nodes.Where(c => c.Name == groupName).ToList();
-            DSkinTreeViewNode greaNode = null;
+            DSkinTreeViewNode groupNode = null;
             if (node.Count == 0)
             {
-                greaNode = new DSkinTreeViewNode();
-                greaNode.Text = Help.CompanyHelp.GetCompanyCode(groupName).companyname;
-                greaNode.Name = groupName;
+                groupNode = new DSkinTreeViewNode();
+                groupNode.Text = Help.CompanyHelp.GetCompanyCode(groupName).companyname;
+                groupNode.Name = groupName;
                 //设置模板
-                greaNode.Template = typeof(LeftTreeOne);
-                dSkinTreeView1.Nodes.Add(greaNode);
+                groupNode.Template = typeof(LeftTreeOne);
+                dSkinTreeView1.Nodes.Add(groupNode);
             }
             else {
-                greaNode = node[0];
+                groupNode = node[0];
             }
             foreach (var item in list)
             {
                 // Skips shipments whose Id is already present. AddGroup only adds: it never
                 // updates or removes existing nodes.
-                var _count = greaNode.Nodes.Count(c => c.Name == item.Id.ToString());
+                var _count = groupNode.Nodes.Count(c => c.Name == item.Id.ToString());
                 if (_count == 0)
                 {
                     var _node = new DSkinTreeViewNode();
@@ -73,7 +73,7 @@ namespace ExpressQuery.Cols.LeftTree
                     _node.Text = item.Name;
                     _node.Name = item.Id.ToString();
                     _node.Tag = item;
-                    greaNode.Nodes.Add(_node);
+                    groupNode.Nodes.Add(_node);
                 }
             }
         }
@@ -89,8 +89,8 @@ namespace ExpressQuery.Cols.LeftTree
             var list = new InterFace.EditHelp<Model.SysExpress>(InterFace.PathHelp.SysPach).List();
             if (list != null)
             {
-                var fr = list.Select(v => v.Company).Distinct().ToList();
-                foreach (var item in fr)
+                var companies = list.Select(v => v.Company).Distinct().ToList();
+                foreach (var item in companies)
                 {
                     this.AddGroup(item, list.Where(c => c.Company == item).ToList());
                 }

@@ -82,7 +82,6 @@ namespace InterFace
                 if (list != null)
                 {
                     Type type = t.GetType();
-                    var obj = type.GetProperty("Id").GetValue(t, null);
                     // The new Id is one past the largest stored Id: stored Ids 3 and 7 give 8. An
                     // empty list makes Max throw, and the catch then sets Id 1.
                     var num = list.Max(c => Convert.ToInt32(c.GetType().GetProperty("Id").GetValue(c, null)));
@@ -92,7 +91,6 @@ namespace InterFace
                 {
                     list = new List<T>();
                     Type type = t.GetType();
-                    var obj = type.GetProperty("Id").GetValue(t, null);
                     type.GetProperty("Id").SetValue(t, 1, null);
                 }
             }

@@ -23,8 +23,7 @@ namespace ExpressQuery.Cols
             this.DBaseControl.InnerDuiControl.MouseDoubleClick += InnerDuiControl_MouseDoubleClick;
             
             //文字宽度
-            SizeF size = TextRenderer.MeasureText(model.context, TextFont);
-            int width = (int)size.Width;
+            int width = TextRenderer.MeasureText(model.context, TextFont).Width;
             if (width>=this.lblName.Size.Width)//赋值宽度>显示宽度 要自动扩大
             {
                 // Integer division: width 900 over label width 428 gives 2 lines, so height 32;
@@ -44,8 +43,7 @@ namespace ExpressQuery.Cols
         /// </summary>
         public static int  SetSize(string msg,CoreSysXView view)
         {
-            SizeF size = TextRenderer.MeasureText(msg.Trim(), TextFont);
-            int width = (int)size.Width;
+            int width = TextRenderer.MeasureText(msg.Trim(), TextFont).Width;
             if (width >= view.lblName.Size.Width)//赋值宽度>显示宽度 要自动扩大
             {
                 int dis = width / view.lblName.Size.Width;

@@ -38,11 +38,11 @@ namespace ExpressQuery.Help
                         {
                             // First() throws when no control matches; the empty catch skips that
                             // property and moves on.
-                            col.Where(c => c.Name.ToLower() == ("txt" + item.Name).ToString().ToLower()).First().Text = oValue.ToString();
+                            col.Where(c => c.Name.ToLower() == ("txt" + item.Name).ToLower()).First().Text = oValue.ToString();
                         }
                         else
                         {
-                            col.Where(c => c.Name.ToLower() == ("txt" + item.Name).ToString().ToLower()).First().Text = Convert.ToDateTime(oValue).ToString("yyyy-MM-dd HH:mm:ss");
+                            col.Where(c => c.Name.ToLower() == ("txt" + item.Name).ToLower()).First().Text = Convert.ToDateTime(oValue).ToString("yyyy-MM-dd HH:mm:ss");
                         }
                     }
                     catch
